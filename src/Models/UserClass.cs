@@ -125,8 +125,8 @@ namespace Models
     }
 
     /// <summary>
-    /// Record for a document, with accessor pairs for each field. Only Code and Amount carry
-    /// validation attributes.
+    /// Record for a document, with accessor pairs for each field. Only Code carries validation
+    /// attributes.
     /// </summary>
     public class Document
     {
@@ -145,7 +145,6 @@ namespace Models
         private bool _IsPublished;
         private int _WordCount;
         private Guid _DocumentId;
-        [MaxLength(9)]
         public decimal Amount { get; set; }
         private bool _IsArchived;
         private string _Author;
