@@ -29,7 +29,7 @@ namespace Models
         /// Returns null for any failure instead of throwing. That covers a null array (the
         /// MemoryStream constructor throws), an empty or undecodable array (Image.FromStream
         /// throws), and any other exception, because the catch is bare. Callers must check for
-        /// null. The returned Image holds GDI+ resources, and nothing here disposes it.
+        /// null. The returned Image holds GDI+ resources, and the caller disposes it.
         /// </summary>
         public static Image LoadImage(byte[] ImageByteArray)
         {
@@ -39,12 +39,11 @@ namespace Models
             try
             {
                 Image m = null;
-                // The MemoryStream wraps the caller's array without copying it. Changing the array
-                // while this runs changes what gets decoded.
-                using (MemoryStream ms = new MemoryStream(ImageByteArray))
-                {
-                    m = Image.FromStream(ms);
-                }
+                // The MemoryStream wraps the caller's array without copying it. It stays open for
+                // the image's lifetime, as GDI+ needs, so changing the array changes what the
+                // image reads.
+                MemoryStream ms = new MemoryStream(ImageByteArray);
+                m = Image.FromStream(ms);
                 // When decoding succeeds, m is always non-null here. A null result only ever comes
                 // from the catch below.
                 return m;
@@ -70,8 +69,7 @@ namespace Models
             // paths give the default.
             if (imageBytes != null)
             {
-                // The Image built here is only read for RawFormat. It is not disposed in this
-                // method.
+                // The Image built here is only read for RawFormat, and disposed once that is done.
                 Image image = LoadImage(imageBytes);
 
                 // Bytes that do not decode give the same result as a picture in an unrecognised
@@ -97,6 +95,7 @@ namespace Models
                 {
                     extension = StringTable.LocalizedText067();
                 }
+                image.Dispose();
             }
 
             // Reached for null input and for decoded pictures of any format. Only the undecodable

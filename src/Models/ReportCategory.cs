@@ -94,12 +94,8 @@ namespace Models
             return parentCategoryId_Val;
         }
 
-        /// <summary>
-        /// This overload takes int? and writes the parent category field. The DateTime? overload
-        /// below writes the modified date, so the argument type decides which field changes.
-        /// </summary>
         [global::System.Runtime.CompilerServices.SpecialName]
-        public void set_ModifiedDate(int? value)
+        public void set_ParentCategoryId(int? value)
         {
             parentCategoryId_Val = value;
         }

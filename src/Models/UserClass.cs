@@ -75,10 +75,7 @@ namespace Models
             return _Limit;
         }
 
-        /// <summary>
-        /// This overload takes an int? and stores it in _Limit. GetLimit reads that value back.
-        /// </summary>
-        public void SetClosedDate(int? value)
+        public void SetLimit(int? value)
         {
             _Limit = value;
         }
@@ -439,10 +436,7 @@ namespace Models
             return _PinCode;
         }
 
-        /// <summary>
-        /// This overload takes an int? and stores it in _PinCode. GetPinCode reads that value back.
-        /// </summary>
-        public void SetConfirmedOn(int? value)
+        public void SetPinCode(int? value)
         {
             _PinCode = value;
         }
@@ -699,11 +693,7 @@ namespace Models
             return _LastContactedOn;
         }
 
-        /// <summary>
-        /// This overload takes a DateTime? and stores it in _LastContactedOn. GetLastContactedOn
-        /// reads that value back.
-        /// </summary>
-        public void SetBirthYear(DateTime? value)
+        public void SetLastContactedOn(DateTime? value)
         {
             _LastContactedOn = value;
         }

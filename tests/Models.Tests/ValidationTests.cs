@@ -120,6 +120,31 @@ namespace Models.Tests
         }
 
         [Fact]
+        public void NullableSettersKeepTheirFieldsApart()
+        {
+            var category = new ReportCategory();
+            category.set_ModifiedDate(null);
+            category.set_ParentCategoryId(7);
+            Assert.Equal(7, category.get_ParentCategoryId());
+            Assert.Null(category.get_ModifiedDate());
+
+            var application = new Application();
+            application.SetClosedDate(null);
+            application.SetLimit(3);
+            Assert.Equal(3, application.GetLimit());
+
+            var registration = new Registration();
+            registration.SetConfirmedOn(null);
+            registration.SetPinCode(1234);
+            Assert.Equal(1234, registration.GetPinCode());
+
+            var contact = new Contact();
+            contact.SetBirthYear(null);
+            contact.SetLastContactedOn(DateTime.Today);
+            Assert.Equal(DateTime.Today, contact.GetLastContactedOn());
+        }
+
+        [Fact]
         public void IsTrueTreatsNullAsFalse()
         {
             Assert.True(BoolHelpers.IsTrue(true));
