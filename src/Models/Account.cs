@@ -44,11 +44,7 @@ namespace Models
         {
             return verified;
         }
-        /// <summary>
-        /// This overload takes bool? and writes verified, not score. A null literal argument does
-        /// not compile against the two SetScore overloads.
-        /// </summary>
-        public void SetScore(bool? value)
+        public void SetVerified(bool? value)
         {
             verified = value;
         }

@@ -40,19 +40,12 @@ namespace Models2
         {
             rating = value;
         }
-        /// <summary>
-        /// Set through the bool? overload of SetRating, not a SetSubscribed method.
-        /// </summary>
         private bool? subscribed;
         public bool? GetSubscribed()
         {
             return subscribed;
         }
-        /// <summary>
-        /// Writes subscribed, not rating. A null literal argument does not compile against the two
-        /// SetRating overloads.
-        /// </summary>
-        public void SetRating(bool? value)
+        public void SetSubscribed(bool? value)
         {
             subscribed = value;
         }

@@ -142,6 +142,16 @@ namespace Models.Tests
             contact.SetBirthYear(null);
             contact.SetLastContactedOn(DateTime.Today);
             Assert.Equal(DateTime.Today, contact.GetLastContactedOn());
+
+            var account = new Account();
+            account.SetScore(null);
+            account.SetVerified(true);
+            Assert.True(account.GetVerified());
+
+            var customer = new Customer();
+            customer.SetRating(null);
+            customer.SetSubscribed(false);
+            Assert.False(customer.GetSubscribed());
         }
 
         [Fact]
