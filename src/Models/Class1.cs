@@ -63,8 +63,7 @@ namespace Models
         {
             try
             {
-                var val = new MailAddress(value);
-                return val.Address == value;
+                return new MailAddress(value).Address == value;
             }
             catch
             {
@@ -78,10 +77,9 @@ namespace Models
         /// </summary>
         public static string GenerateToken()
         {
-            int length = 0x40;
             using (var rng = new RNGCryptoServiceProvider())
             {
-                byte[] data = new byte[length];
+                byte[] data = new byte[64];
                 rng.GetBytes(data);
                 return BitConverter.ToString(data).Replace(StringTable.LocalizedText903(), StringTable.LocalizedText064()).ToLower();
             }
@@ -149,7 +147,7 @@ namespace Models
                 pieces.Add(sb.ToString());
             }
             // The pieces are joined with the separator from the string table.
-            return string.Join(StringTable.LocalizedText905(), pieces.ToArray().ToList());
+            return string.Join(StringTable.LocalizedText905(), pieces);
         }
     }
 }

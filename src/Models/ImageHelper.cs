@@ -38,15 +38,10 @@ namespace Models
             // the caller: a null result.
             try
             {
-                Image m = null;
                 // The MemoryStream wraps the caller's array without copying it. It stays open for
                 // the image's lifetime, as GDI+ needs, so changing the array changes what the
                 // image reads.
-                MemoryStream ms = new MemoryStream(ImageByteArray);
-                m = Image.FromStream(ms);
-                // When decoding succeeds, m is always non-null here. A null result only ever comes
-                // from the catch below.
-                return m;
+                return Image.FromStream(new MemoryStream(ImageByteArray));
             }
             catch
             {
@@ -153,29 +148,16 @@ namespace Models
             if (string.IsNullOrWhiteSpace(filename))
                 return false;
 
-            var isOk = false;
-
             // Same extension rules as in HasImageExtension: the dot is kept, an empty result means
             // no extension, and invalid path characters throw ArgumentException on .NET Framework
             // 4.8.
             var extension = Path.GetExtension(filename).ToLower();
             // Ordinal equality on the lower-cased extension. Adding a string here without also
             // adding it to HasImageExtension would break the subset relation described above.
-            if (extension == StringTable.LocalizedText067()
+            return extension == StringTable.LocalizedText067()
                 || extension == StringTable.LocalizedText068()
                 || extension == StringTable.LocalizedText065()
-                || extension == StringTable.LocalizedText066())
-            {
-                isOk = true;
-            }
-            else
-            {
-                isOk = false;
-            }
-
-            // True only when one of the four comparisons matched. Both branches above assign isOk,
-            // so its starting value never reaches this line.
-            return isOk;
+                || extension == StringTable.LocalizedText066();
         }
 
         /// <summary>

@@ -14,11 +14,9 @@ namespace Models2
                 hash = 2166136261u;
                 for (int i = 0; i < text.Length; i++)
                 {
-                    uint previous = hash;
-                    char current = text[i];
                     // The XOR is done before the multiply, which is the FNV-1a order; the product
                     // wraps around modulo 2^32.
-                    hash = (current ^ previous) * 16777619u;
+                    hash = (text[i] ^ hash) * 16777619u;
                 }
             }
             return hash;
