@@ -160,17 +160,17 @@ namespace Models
     /// A null expiry is a valid state distinct from any date, so code that compares against it must
     /// handle the missing value separately.
     /// </summary>
-    private System.Nullable<System.DateTime> expiresAt;
+    private System.DateTime? expiresAt;
     private System.DateTime createdAt;
     private int version;
     /// <summary>
     /// Limit and Quota are nullable, so a missing value and a value of 0 are stored and compared as
     /// different states.
     /// </summary>
-    private System.Nullable<int> limit;
+    private int? limit;
     private int count;
     private string scope;
-    private System.Nullable<int> quota;
+    private int? quota;
     private bool isRevoked;
     [System.ComponentModel.DataAnnotations.Key]
     public int Id
@@ -188,7 +188,7 @@ namespace Models
       get => this.priority;
       set => this.priority = value;
     }
-    public System.Nullable<System.DateTime> ExpiresAt
+    public System.DateTime? ExpiresAt
     {
       get => this.expiresAt;
       set => this.expiresAt = value;
@@ -203,7 +203,7 @@ namespace Models
       get => this.version;
       set => this.version = value;
     }
-    public System.Nullable<int> Limit
+    public int? Limit
     {
       get => this.limit;
       set => this.limit = value;
@@ -222,7 +222,7 @@ namespace Models
       get => this.scope;
       set => this.scope = value;
     }
-    public System.Nullable<int> Quota
+    public int? Quota
     {
       get => this.quota;
       set => this.quota = value;
